@@ -282,7 +282,7 @@ namespace SPCLib
 
         public object DataBlob {
             get {
-                return (this.slots.Count == 0) ? null : Write(this.Find(0), 0);
+                return (this.slots.Count == 0) ? null : this.Save("", 0, 0);
             }
             set {
                 this.SetSPCData(value);
@@ -627,7 +627,6 @@ namespace SPCLib
 
         public void Button(int command)
         {
-            List<int> numbers = this.slots.Keys.ToList();
             switch (command) {
                 case 1:
                     this.AutoScale(0, 0);
@@ -635,6 +634,7 @@ namespace SPCLib
                 case 2:
                 case 3:
                     this.Find(0);
+                    List<int> numbers = this.slots.Keys.ToList();
                     this.DataSlot = numbers[(numbers.IndexOf(this.current) + ((command == 2) ? 1 : (numbers.Count - 1))) % numbers.Count];
                     break;
                 case 4:
