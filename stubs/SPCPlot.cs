@@ -616,7 +616,7 @@ namespace SPCLib
                 double y = subfile.Y[order[position]];
                 if (((subfile.X[order[position]] > xbegin) && (y >= ylevel)
                             && ((position == 0) || (y > subfile.Y[order[position - 1]]))
-                            && ((position == order.Length - 1) || (y >= subfile.Y[order[position + 1]])))) {
+                            && order.Skip(position + 1).Select(index => subfile.Y[index]).SkipWhile(value => (value == y)).Take(1).All(value => (value < y)))) {
                     this.CursorXPos = subfile.X[order[position]];
                     this.CursorYPos = y;
                     this.Notify(MessageCursor, this.current, data.FileName);

@@ -320,6 +320,10 @@ namespace AxSPCLib.Tests
                 plot.PeaksLevel = 4.0;
                 plot.Button(4);
                 Assert.Equal(new double[] { 500, 9 }, new double[] { plot.CursorXPos, plot.CursorYPos });
+                object shoulder = new int[] { 1, 3, 3, 5, 2 };
+                plot.CreateSpc("shoulder.spc", ref shoulder, 0, 1.0, 5.0, 0, 0);
+                plot.NextPeak(0, 0.0, 0.0);
+                Assert.Equal(new double[] { 4, 5 }, new double[] { plot.CursorXPos, plot.CursorYPos });
                 CreateSpectrum(plot, new double[] { 1.0, 2.0, 3.0 });
                 plot.Button(2);
                 Assert.Equal(1, plot.DataSlot);
