@@ -2483,38 +2483,38 @@ namespace AxSPCLib
         }
         
         /// <summary>
-        /// The third argument keeps the name generated from the type library. It is passed through
-        /// unchanged.
+        /// The colour is an OLE colour, passed through unchanged: unlike the colour properties, it is
+        /// not converted to a System.Drawing.Color.
         /// </summary>
-        public virtual void SetSlotStyle(int slot, int style, uint __MIDL_0015) {
+        public virtual void SetSlotStyle(int slot, int style, uint color) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSlotStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetSlotStyle(slot, style, __MIDL_0015);
+            this.ocx.SetSlotStyle(slot, style, color);
         }
         
-        public virtual void GetSlotStyle(int slot, out int style, out uint __MIDL_0016) {
+        public virtual void GetSlotStyle(int slot, out int style, out uint color) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSlotStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetSlotStyle(slot, out style, out __MIDL_0016);
+            this.ocx.GetSlotStyle(slot, out style, out color);
         }
         
-        public virtual void SetSPCData(object __MIDL_0017) {
+        public virtual void SetSPCData(object data) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSPCData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetSPCData(__MIDL_0017);
+            this.ocx.SetSPCData(data);
         }
         
         /// <summary>
         /// Passed by ref, so the control may replace the caller's object with a new VARIANT.
         /// </summary>
-        public virtual void GetSPCData(ref object __MIDL_0018) {
+        public virtual void GetSPCData(ref object data) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSPCData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetSPCData(ref __MIDL_0018);
+            this.ocx.GetSPCData(ref data);
         }
         
         public virtual void PrintOnDC(int parm, int left, int top, int right, int bottom) {

@@ -158,10 +158,10 @@ namespace SPCLib
         void ErrorBox(int err, int txtcode, string name);
         void ResourceText(int txtcode, out string ptext);
         void Redraw();
-        void SetSlotStyle(int slot, int style, uint __MIDL_0015);
-        void GetSlotStyle(int slot, out int style, out uint __MIDL_0016);
-        void SetSPCData(object __MIDL_0017);
-        void GetSPCData(ref object __MIDL_0018);
+        void SetSlotStyle(int slot, int style, uint color);
+        void GetSlotStyle(int slot, out int style, out uint color);
+        void SetSPCData(object data);
+        void GetSPCData(ref object data);
         void PrintOnDC(int parm, int left, int top, int right, int bottom);
         void AskFile(int mode);
         void OpenFile(int mode, string pfilen, string pcvt, int off, int max);

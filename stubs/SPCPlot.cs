@@ -460,19 +460,19 @@ namespace SPCLib
             this.Find(slot).InfoValues.TryGetValue(parm, out pvalue);
         }
 
-        public void SetSlotStyle(int slot, int style, uint __MIDL_0015)
+        public void SetSlotStyle(int slot, int style, uint color)
         {
             Slot data = this.Find(slot);
             data.Style = style;
-            data.Color = __MIDL_0015;
+            data.Color = color;
             this.Notify(MessageChange, this.Number(slot), data.FileName);
         }
 
-        public void GetSlotStyle(int slot, out int style, out uint __MIDL_0016)
+        public void GetSlotStyle(int slot, out int style, out uint color)
         {
             Slot data = this.Find(slot);
             style = data.Style;
-            __MIDL_0016 = data.Color;
+            color = data.Color;
         }
 
         public void OpenFile(int mode, string pfilen, string pcvt, int off, int max)
@@ -501,14 +501,14 @@ namespace SPCLib
             pvar = this.Save(pcvt, nsub, ver);
         }
 
-        public void SetSPCData(object __MIDL_0017)
+        public void SetSPCData(object data)
         {
-            this.Open(0, "", "", __MIDL_0017, 0, 0);
+            this.Open(0, "", "", data, 0, 0);
         }
 
-        public void GetSPCData(ref object __MIDL_0018)
+        public void GetSPCData(ref object data)
         {
-            __MIDL_0018 = this.Save("", 0, 0);
+            data = this.Save("", 0, 0);
         }
 
         public void OpenURL(string purl, string pcvt, int off, int max)
