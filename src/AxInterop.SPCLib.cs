@@ -42,10 +42,9 @@ namespace AxSPCLib
 
         public virtual void SPCEvent(int msg, int wparm, int lparm, int val, string txt)
         {
-            _DISPCPlotEvents_SPCEventEvent e = new _DISPCPlotEvents_SPCEventEvent(msg, wparm, lparm, val, txt);
             // The parent is passed as sender, so handlers see the hosting control rather than this
             // sink.
-            parent.RaiseOnSPCEvent(parent, e);
+            parent.RaiseOnSPCEvent(parent, new _DISPCPlotEvents_SPCEventEvent(msg, wparm, lparm, val, txt));
         }
     }
 
